@@ -10,6 +10,8 @@ namespace FME.Localization.Foundation.Implementation
 
     internal sealed class _Common : Common
     {
+        internal static bool DummyMember;
+
         static _Common()
         {
             Common.AC3Warning_ = "Um codec compatível AC3 ou Dolby® Digital não foi detectado em seu sistema. Baixe ou instale um codec compatível para usar este recurso.";

@@ -4,6 +4,8 @@ namespace FME.Localization.Foundation.Implementation
 {
   internal sealed class _Dialog : Dialog
   {
+		internal static bool DummyMember;
+
 		static _Dialog() 
 		{
 			// Translated strings

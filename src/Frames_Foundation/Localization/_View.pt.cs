@@ -4,6 +4,8 @@ namespace FME.Localization.Foundation.Implementation
 {
   internal sealed class _View : View
   {
+		internal static bool DummyMember;
+
 		static _View() 
 		{
 			// Translated strings

@@ -2,6 +2,8 @@ namespace FME.Localization.Foundation.Implementation
 {
     internal sealed class LocalizedAppLabels : FME.Localization.Foundation.Private.App
     {
+        internal static bool DummyMember;
+
         static LocalizedAppLabels()
         {
             MainAppTitle_   				= "LANLETRA Fusion Media Explorer" ;
